@@ -1,0 +1,23 @@
+namespace BelroZa.AuthorizeDotNet.net.authorize.api {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://api.authorize.net/soap/v1/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PaymentMaskedType {
+        
+        private object itemField;
+
+        [System.Xml.Serialization.XmlElementAttribute("bankAccount", typeof(BankAccountMaskedType))]
+        [System.Xml.Serialization.XmlElementAttribute("creditCard", typeof(CreditCardMaskedType))]
+        [System.Xml.Serialization.XmlElementAttribute("tokenInformation", typeof(TokenMaskedType))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}
