@@ -129,8 +129,7 @@ namespace GatewayStub
                 refusals.Add("The credit card expiration date is invalid.");
             else if (Card.HasExpired(expiration.Value))
                 refusals.Add("The credit card has expired.");
-            decimal amount;
-            if (!Card.TryAmount(Text(sent, "amount"), out amount))
+            if (!Card.TryAmount(Text(sent, "amount"), out _))
                 refusals.Add("The subscription amount must be greater than 0.");
             var schedule = Child(sent, "paymentSchedule");
             int length = Number(Text(Child(schedule, "interval"), "length"));
@@ -144,7 +143,7 @@ namespace GatewayStub
             if (refusals.Count > 0)
                 return Result("Error", refusals.SelectMany(text => new[] { "E00013", text }).ToArray());
 
-            var subscription = new Subscription { Id = gateway.NextSubscriptionId(), Amount = amount };
+            var subscription = new Subscription { Id = gateway.NextSubscriptionId() };
             Take(subscription, sent);
             gateway.Subscriptions[subscription.Id] = subscription;
             var result = Result("Ok", "I00001", "Successful.");
@@ -159,9 +158,6 @@ namespace GatewayStub
                 return Result("Error", "E00035", "The subscription cannot be found.");
             if (subscription.Status == "canceled")
                 return Result("Error", "E00037", "Subscriptions that are canceled cannot be updated.");
-            decimal amount;
-            if (decimal.TryParse(Text(sent, "amount"), NumberStyles.Number, CultureInfo.InvariantCulture, out amount))
-                subscription.Amount = amount;
             Take(subscription, sent);
             return Result("Ok", "I00001", "Successful.");
         }
@@ -182,9 +178,11 @@ namespace GatewayStub
         {
             if (Text(sent, "name") != "")
                 subscription.Name = Text(sent, "name");
-            decimal trialAmount;
-            if (decimal.TryParse(Text(sent, "trialAmount"), NumberStyles.Number, CultureInfo.InvariantCulture, out trialAmount))
-                subscription.TrialAmount = trialAmount;
+            decimal amount;
+            if (decimal.TryParse(Text(sent, "amount"), NumberStyles.Number, CultureInfo.InvariantCulture, out amount))
+                subscription.Amount = amount;
+            if (decimal.TryParse(Text(sent, "trialAmount"), NumberStyles.Number, CultureInfo.InvariantCulture, out amount))
+                subscription.TrialAmount = amount;
             string cardNumber = Text(Child(sent, "payment", "creditCard"), "cardNumber");
             if (cardNumber != "")
                 subscription.LastFour = Card.LastFour(cardNumber);
