@@ -9,7 +9,7 @@ namespace GatewayStub
 {
     internal class FormPost
     {
-        private const string Approved = "This transaction has been approved.";
+        internal const string Approved = "This transaction has been approved.";
         private static readonly Random Random = new Random();
         private readonly GatewayServer gateway;
 
@@ -73,7 +73,6 @@ namespace GatewayStub
                 original.SettleAmount = amount;
                 return new Reply(1, 1, Approved, amount);
             }
-            transaction = null;
             if (original.Status != "capturedPendingSettlement" && original.Status != "settledSuccessfully")
                 return new Reply(3, 54, "The referenced transaction does not meet the criteria for issuing a credit: it is " + original.Status + ".");
             if (Card.LastFour(Get(form, "x_card_num")) != original.LastFour)
@@ -112,7 +111,6 @@ namespace GatewayStub
             transaction.Status = status;
             transaction.AuthAmount = amount;
             transaction.AuthCode = new string(Enumerable.Range(0, 6).Select(i => "ABCDEFGHJKLMNPQRSTUVWXYZ0123456789"[Random.Next(34)]).ToArray());
-            transaction.ReasonText = Approved;
             transaction.InvoiceNumber = Get(form, "x_invoice_num");
             transaction.FirstName = Get(form, "x_first_name");
             transaction.LastName = Get(form, "x_last_name");

@@ -18,7 +18,6 @@ namespace GatewayStub
         private readonly object sync = new object();
         private readonly FormPost formPost;
         private readonly SoapService soapService;
-        private Thread thread;
         private long lastTransactionId = 2000;
         private long lastSubscriptionId = 100;
 
@@ -53,8 +52,7 @@ namespace GatewayStub
         public void Start()
         {
             listener.Start();
-            thread = new Thread(Serve) { IsBackground = true, Name = "GatewayStub" };
-            thread.Start();
+            new Thread(Serve) { IsBackground = true, Name = "GatewayStub" }.Start();
         }
 
         public void Stop()

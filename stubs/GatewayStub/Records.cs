@@ -11,7 +11,6 @@ namespace GatewayStub
         public string Type;
         public string Status;
         public string AuthCode;
-        public string ReasonText;
         public decimal AuthAmount;
         public decimal SettleAmount;
         public decimal Refunded;

@@ -87,11 +87,11 @@ namespace GatewayStub
             var result = Result("Ok", "I00001", "Successful.");
             result.Add(E("transaction",
                 E("transId", t.Id),
-                E("submitTimeUTC", XmlConvert.ToString(t.SubmitTimeUtc, XmlDateTimeSerializationMode.Utc)),
+                E("submitTimeUTC", Time(t.SubmitTimeUtc)),
                 E("transactionType", t.Type),
                 E("transactionStatus", t.Status),
                 E("responseCode", 1),
-                E("responseReasonDescription", t.ReasonText),
+                E("responseReasonDescription", FormPost.Approved),
                 E("authCode", t.AuthCode),
                 E("batch", E("batchId", t.BatchId)),
                 string.IsNullOrEmpty(t.InvoiceNumber) ? null : E("order", E("invoiceNumber", t.InvoiceNumber)),
@@ -108,7 +108,7 @@ namespace GatewayStub
             var result = Result("Ok", "I00001", "Successful.");
             result.Add(E("transactions", batch.Select(t => E("transaction",
                 E("transId", t.Id),
-                E("submitTimeUTC", XmlConvert.ToString(t.SubmitTimeUtc, XmlDateTimeSerializationMode.Utc)),
+                E("submitTimeUTC", Time(t.SubmitTimeUtc)),
                 E("transactionStatus", t.Status),
                 E("invoiceNumber", t.InvoiceNumber),
                 E("firstName", t.FirstName),
@@ -229,6 +229,11 @@ namespace GatewayStub
         {
             int number;
             return int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out number) ? number : 0;
+        }
+
+        private static string Time(DateTime utc)
+        {
+            return XmlConvert.ToString(utc, XmlDateTimeSerializationMode.Utc);
         }
 
         private static string Money(decimal amount)
