@@ -58,6 +58,14 @@ namespace BelroZa.AuthorizeDotNet.Tests
         }
 
         [Fact]
+        public void ABatchThatHoldsNoTransactionsGivesAnEmptyList()
+        {
+            gateway.Charge("5.00");
+            var listed = new AuthorizeDotNetApiRequest().GetTransactions(gateway.Request(RequestAction.GetTransactionDetails, "x_batch_id", "19990101"));
+            Assert.Empty(listed);
+        }
+
+        [Fact]
         public void Subscribe()
         {
             var subscribed = SubscribeWithCard("4111111111111111");

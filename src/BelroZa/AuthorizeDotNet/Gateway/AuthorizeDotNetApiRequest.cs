@@ -43,7 +43,7 @@ namespace BelroZa.AuthorizeDotNet.Gateway
 
         /// <summary>
         /// Returns one entry per transaction in the batch named by x_batch_id, or an empty list
-        /// when the service answers with null.
+        /// when the service answers with null or lists no transactions.
         /// </summary>
         public IEnumerable<IGatewayResponse> GetTransactions(AuthorizeDotNetRequest request)
         {
@@ -134,9 +134,8 @@ namespace BelroZa.AuthorizeDotNet.Gateway
                 transactionList.batchId = batchId;
                 GetTransactionListResponseType response = service.GetTransactionList(mAuthenticationType, transactionList, null);
                 var delimChar = request.KeyValues["x_delim_char"].ToCharArray()[0];
-                // A null reply ends the call with an empty result, but a reply whose transactions
-                // array is null still reaches the foreach and throws.
-                if (response == null)
+                // A null reply, or one that lists no transactions, ends the call with an empty result.
+                if (response == null || response.transactions == null)
                 {
                     return result;
                 }
