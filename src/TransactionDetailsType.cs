@@ -335,7 +335,7 @@ namespace BelroZa.AuthorizeDotNet.net.authorize.api {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("lineItems")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("lineItem", IsNullable=false)]
         public LineItemType[] lineItems {
             get {
                 return this.lineItemsField;

@@ -1,6 +1,9 @@
 using System;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Xml.Serialization;
 using BelroZa.AuthorizeDotNet.Gateway;
 using BelroZa.AuthorizeDotNet.net.authorize.api;
 using BelroZa.Payment;
@@ -42,6 +45,15 @@ namespace BelroZa.AuthorizeDotNet.Tests
             Assert.Equal(21.00m, details.Amount);
             Assert.Equal("1", details.ResponseCode);
             Assert.Equal(charge.AuthorizationCode, details.AuthorizationCode);
+        }
+
+        [Fact]
+        public void TransactionDetailsReadEachLineItemOfTheWrappedList()
+        {
+            var serializer = new XmlSerializer(typeof(TransactionDetailsType), new XmlRootAttribute("transaction") { Namespace = "https://api.authorize.net/soap/v1/" });
+            var details = (TransactionDetailsType)serializer.Deserialize(new StringReader("<transaction xmlns=\"https://api.authorize.net/soap/v1/\">"
+                + "<transId>7</transId><lineItems><lineItem><itemId>1</itemId></lineItem><lineItem><itemId>2</itemId></lineItem></lineItems></transaction>"));
+            Assert.Equal(2, details.lineItems.Length);
         }
 
         [Fact]
@@ -87,6 +99,25 @@ namespace BelroZa.AuthorizeDotNet.Tests
             var kept = gateway.Server.FindSubscription(long.Parse(id));
             Assert.Equal(12.00m, kept.Amount);
             Assert.Equal("4444", kept.LastFour);
+        }
+
+        [Fact]
+        public void SubscriptionAmountsReadTheSameUnderACommaDecimalCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                string id = SubscribeWithCard("4111111111111111").SubscriptionId;
+                Assert.Equal(9.50m, gateway.Server.FindSubscription(long.Parse(id)).Amount);
+                gateway.Send(RequestAction.UpdateSubscription, "x_subscription_id", id, "x_subscription_name", "Tea club",
+                    "x_amount", "12.00", "x_card_num", "4111111111111111", "x_exp_date", "2039-12", "x_card_code", "123", "x_cust_id", "42");
+                Assert.Equal(12.00m, gateway.Server.FindSubscription(long.Parse(id)).Amount);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using BelroZa.Payment;
@@ -210,9 +211,9 @@ namespace BelroZa.AuthorizeDotNet.Gateway
             mAuthenticationType.name = request.KeyValues["x_login"];
             mAuthenticationType.transactionKey = request.KeyValues["x_tran_key"];
             ARBSubscriptionType subscriptionType = new ARBSubscriptionType();
-            // Amounts parse with the current culture, so a value such as "10.50" depends on the
+            // Amounts parse with the invariant culture: "10.50" reads the same whatever the
             // thread's decimal separator.
-            subscriptionType.amount = decimal.Parse(request.KeyValues["x_amount"]);
+            subscriptionType.amount = decimal.Parse(request.KeyValues["x_amount"], CultureInfo.InvariantCulture);
             // The Specified flags tell the SOAP serializer to emit value-type fields; without them
             // the amount or dates would be left out of the message.
             subscriptionType.amountSpecified = true;
@@ -295,7 +296,7 @@ namespace BelroZa.AuthorizeDotNet.Gateway
             // is required too.
             if (request.KeyValues.ContainsKey("x_trial_amount"))
             {
-                subscriptionType.trialAmount = decimal.Parse(request.KeyValues["x_trial_amount"]);
+                subscriptionType.trialAmount = decimal.Parse(request.KeyValues["x_trial_amount"], CultureInfo.InvariantCulture);
                 subscriptionType.trialAmountSpecified = true;
                 paymentSchedule.trialOccurrences = short.Parse(request.KeyValues["x_trial_billing_cycles"]);
                 paymentSchedule.trialOccurrencesSpecified = true;
@@ -347,7 +348,7 @@ namespace BelroZa.AuthorizeDotNet.Gateway
             mAuthenticationType.name = request.KeyValues["x_login"];
             mAuthenticationType.transactionKey = request.KeyValues["x_tran_key"];
             ARBSubscriptionType subscriptionType = new ARBSubscriptionType();
-            subscriptionType.amount = decimal.Parse(request.KeyValues["x_amount"]);
+            subscriptionType.amount = decimal.Parse(request.KeyValues["x_amount"], CultureInfo.InvariantCulture);
             subscriptionType.amountSpecified = true;
             subscriptionType.name = request.KeyValues["x_subscription_name"];
             PaymentType creditCardDetail = new PaymentType();
@@ -408,7 +409,7 @@ namespace BelroZa.AuthorizeDotNet.Gateway
             subscriptionType.trialAmountSpecified = false;
             if (request.KeyValues.ContainsKey("x_trial_amount"))
             {
-                subscriptionType.trialAmount = decimal.Parse(request.KeyValues["x_trial_amount"]);
+                subscriptionType.trialAmount = decimal.Parse(request.KeyValues["x_trial_amount"], CultureInfo.InvariantCulture);
                 subscriptionType.trialAmountSpecified = true;
             }
 
