@@ -35,6 +35,13 @@ namespace BelroZa.AuthorizeDotNet.Tests
                 "x_first_name", "Ann", "x_last_name", "Lee", "x_state", "IL", "x_zip", "62701");
         }
 
+        private IGatewayResponse UpdateWithCard(string id, string cardNumber)
+        {
+            return gateway.Send(RequestAction.UpdateSubscription, "x_subscription_id", id,
+                "x_subscription_name", "Tea club plus", "x_amount", "12.00", "x_card_num", cardNumber,
+                "x_exp_date", "2039-12", "x_card_code", "123", "x_cust_id", "42");
+        }
+
         [Fact]
         public void DetailsOfACharge()
         {
@@ -91,9 +98,7 @@ namespace BelroZa.AuthorizeDotNet.Tests
         public void UpdateSubscription()
         {
             string id = SubscribeWithCard("4111111111111111").SubscriptionId;
-            var updated = gateway.Send(RequestAction.UpdateSubscription, "x_subscription_id", id,
-                "x_subscription_name", "Tea club plus", "x_amount", "12.00", "x_card_num", "5555555555554444",
-                "x_exp_date", "2039-12", "x_card_code", "123", "x_cust_id", "42");
+            var updated = UpdateWithCard(id, "5555555555554444");
             Assert.Equal(id, updated.SubscriptionId);
             Assert.Equal(new[] { "Successful." }, updated.SubscriptionResponse);
             var kept = gateway.Server.FindSubscription(long.Parse(id));
@@ -110,8 +115,7 @@ namespace BelroZa.AuthorizeDotNet.Tests
             {
                 string id = SubscribeWithCard("4111111111111111").SubscriptionId;
                 Assert.Equal(9.50m, gateway.Server.FindSubscription(long.Parse(id)).Amount);
-                gateway.Send(RequestAction.UpdateSubscription, "x_subscription_id", id, "x_subscription_name", "Tea club",
-                    "x_amount", "12.00", "x_card_num", "4111111111111111", "x_exp_date", "2039-12", "x_card_code", "123", "x_cust_id", "42");
+                UpdateWithCard(id, "4111111111111111");
                 Assert.Equal(12.00m, gateway.Server.FindSubscription(long.Parse(id)).Amount);
             }
             finally
