@@ -33,11 +33,11 @@ namespace BelroZa.AuthorizeDotNet.Gateway
                 response = SendGetTransactionDetailsRequest(request);
             if (request.ApiAction == RequestAction.Subscribe)
                 response = SendCreateSubscriptionRequest(request);
-                // These checks are independent ifs, so each action matches at most one branch, and
-                // the order of the checks does not change the result.
-                if (request.ApiAction == RequestAction.CancelSubscription)
+            // These checks are independent ifs, so each action matches at most one branch, and
+            // the order of the checks does not change the result.
+            if (request.ApiAction == RequestAction.CancelSubscription)
                 response = SendCancelSubscriptionRequest(request);
-                if (request.ApiAction == RequestAction.UpdateSubscription)
+            if (request.ApiAction == RequestAction.UpdateSubscription)
                 response = SendUpdateSubscriptionRequest(request);
             return response;
         }
@@ -284,12 +284,12 @@ namespace BelroZa.AuthorizeDotNet.Gateway
             paymentSchedule.interval = paymentScheduleInterval;
             // The start date parses with the current culture, so the textual form of x_starts_on
             // must match the server's date settings.
-            paymentSchedule.startDate = DateTime.Parse(request.KeyValues["x_starts_on"].ToString());
+            paymentSchedule.startDate = DateTime.Parse(request.KeyValues["x_starts_on"]);
             paymentSchedule.startDateSpecified = true;
             paymentSchedule.totalOccurrencesSpecified = true;
             // The key name is read as spelled here, "x_total_occurences", and callers must use the
             // same spelling.
-            paymentSchedule.totalOccurrences = short.Parse(request.KeyValues["x_total_occurences"].ToString());
+            paymentSchedule.totalOccurrences = short.Parse(request.KeyValues["x_total_occurences"]);
             subscriptionType.trialAmountSpecified = false;
             paymentSchedule.trialOccurrencesSpecified = false;
             // A trial is sent only when x_trial_amount is given, and then x_trial_billing_cycles
@@ -335,11 +335,11 @@ namespace BelroZa.AuthorizeDotNet.Gateway
             return response;
         }
 
-         /// <summary>
-         /// Sends the same fields as create, less the payment schedule, so the interval and start
-         /// date cannot be changed through this call.
-         /// </summary>
-         private IGatewayResponse SendUpdateSubscriptionRequest(AuthorizeDotNetRequest request)
+        /// <summary>
+        /// Sends the same fields as create, less the payment schedule, so the interval and start
+        /// date cannot be changed through this call.
+        /// </summary>
+        private IGatewayResponse SendUpdateSubscriptionRequest(AuthorizeDotNetRequest request)
         {
             string content = string.Empty;
             IGatewayResponse response = null;
